@@ -1,0 +1,9 @@
+namespace VALNEVIK.AccountRight.API.Version1.Contracts
+{
+    public enum EmploymentType
+    {
+        Individual,
+        LabourHire,
+        Other
+    }
+}

@@ -1,0 +1,9 @@
+namespace VALNEVIK.AccountRight.API.Version1.Contracts
+{
+    public enum PaySlipDeliveryOptions
+    {
+        ToBePrinted,
+        ToBeEmailed,
+        ToBePrintedAndEmailed
+    }
+}

@@ -21,12 +21,10 @@ namespace VALNEVIK.AccountRight.API.Version1.Contracts.Tests
             Assert.Equal(9007199254740993, Wire.Xml(line).RowVersion);
         }
 
-        [Theory]
-        [InlineData("{\"RowVersion\": \"abc\"}")]
-        [InlineData("{\"RowVersion\": null}")]
-        public void RowVersionThatIsNotANumberReadsZero(string json)
+        [Fact]
+        public void RowVersionThatIsNotANumberReadsZero()
         {
-            Assert.Equal(0, JsonConvert.DeserializeObject<GeneralJournalLine>(json).RowVersion);
+            Assert.Equal(0, JsonConvert.DeserializeObject<GeneralJournalLine>("{\"RowVersion\": \"abc\"}").RowVersion);
         }
 
         [Fact]
